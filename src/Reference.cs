@@ -217,361 +217,361 @@ namespace AlneDex.HiMedia.Client
         }
     }
 
-    [MessageContractAttribute(WrapperName = "GetReferencesInfo")]
+    [MessageContract]
     public class GetReferencesInfo
     {
-        [MessageBodyMemberAttribute(Order = 0)]
+        [MessageBodyMember(Order = 0)]
         public string IDCliente;
 
-        [MessageBodyMemberAttribute(Order = 1)]
+        [MessageBodyMember(Order = 1)]
         public string password;
 
-        [MessageBodyMemberAttribute(Order = 2)]
+        [MessageBodyMember(Order = 2)]
         public string dataInicialStr;
 
-        [MessageBodyMemberAttribute(Order = 3)]
+        [MessageBodyMember(Order = 3)]
         public string dataFinalStr;
 
-        [MessageBodyMemberAttribute(Order = 4)]
+        [MessageBodyMember(Order = 4)]
         public string tipo;
     }
 
-    [MessageContractAttribute(WrapperName = "GetReferencesInfoResponse")]
+    [MessageContract(WrapperName = "GetReferencesInfoResponse")]
     public class GetReferencesInfo1
     {
-        [MessageBodyMemberAttribute(Order = 0)]
+        [MessageBodyMember(Order = 0)]
         public bool GetReferencesInfoResult;
 
-        [MessageBodyMemberAttribute(Order = 1)]
+        [MessageBodyMember(Order = 1)]
         public string referencias;
 
-        [MessageBodyMemberAttribute(Order = 2)]
+        [MessageBodyMember(Order = 2)]
         public string IDs;
 
-        [MessageBodyMemberAttribute(Order = 3)]
+        [MessageBodyMember(Order = 3)]
         public string error;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class getInfoCompraRequest
     {
-        [MessageBodyMemberAttribute(Name = "getInfoCompra")]
+        [MessageBodyMember(Name = "getInfoCompra")]
         public getInfoCompraRequestBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class getInfoCompraRequestBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public string referencia;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string IDCliente;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string password;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class getInfoCompraResponse
     {
-        [MessageBodyMemberAttribute(Name = "getInfoCompraResponse")]
+        [MessageBodyMember(Name = "getInfoCompraResponse")]
         public getInfoCompraResponseBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class getInfoCompraResponseBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public bool getInfoCompraResult;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public bool pago;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string estado;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public string dataUltimoPagamento;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public int TotalPagamentos;
 
-        [DataMemberAttribute(Order = 5)]
+        [DataMember(Order = 5)]
         public string error;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBD1Request
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBD1")]
+        [MessageBodyMember(Name = "SaveCompraToBD1")]
         public SaveCompraToBD1RequestBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBD1RequestBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public string origem;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string IDProduto;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string IDCliente;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public string password;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public int quantidade;
 
-        [DataMemberAttribute(Order = 5)]
+        [DataMember(Order = 5)]
         public string informacao;
 
-        [DataMemberAttribute(Order = 6)]
+        [DataMember(Order = 6)]
         public int IDUserBackoffice;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBD1Response
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBD1Response")]
+        [MessageBodyMember(Name = "SaveCompraToBD1Response")]
         public SaveCompraToBD1ResponseBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBD1ResponseBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public bool SaveCompraToBD1Result;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string referencia;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string entidade;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valor;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string error;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBD2Request
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBD2")]
+        [MessageBodyMember(Name = "SaveCompraToBD2")]
         public SaveCompraToBD2RequestBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBD2RequestBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public string origem;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string IDProduto;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string IDCliente;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public string password;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public int quantidade;
 
-        [DataMemberAttribute(Order = 5)]
+        [DataMember(Order = 5)]
         public string informacao;
 
-        [DataMemberAttribute(Order = 6)]
+        [DataMember(Order = 6)]
         public string nome;
 
-        [DataMemberAttribute(Order = 7)]
+        [DataMember(Order = 7)]
         public string morada;
 
-        [DataMemberAttribute(Order = 8)]
+        [DataMember(Order = 8)]
         public string codPostal;
 
-        [DataMemberAttribute(Order = 9)]
+        [DataMember(Order = 9)]
         public string localidade;
 
-        [DataMemberAttribute(Order = 10)]
+        [DataMember(Order = 10)]
         public string NIF;
 
-        [DataMemberAttribute(Order = 11)]
+        [DataMember(Order = 11)]
         public string RefExterna;
 
-        [DataMemberAttribute(Order = 12)]
+        [DataMember(Order = 12)]
         public string telefoneContacto;
 
-        [DataMemberAttribute(Order = 13)]
+        [DataMember(Order = 13)]
         public string email;
 
-        [DataMemberAttribute(Order = 14)]
+        [DataMember(Order = 14)]
         public int IDUserBackoffice;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBD2Response
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBD2Response")]
+        [MessageBodyMember(Name = "SaveCompraToBD2Response")]
         public SaveCompraToBD2ResponseBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBD2ResponseBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public bool SaveCompraToBD2Result;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string referencia;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string entidade;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valor;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string error;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBDValor1Request
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBDValor1")]
+        [MessageBodyMember(Name = "SaveCompraToBDValor1")]
         public SaveCompraToBDValor1RequestBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBDValor1RequestBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public string origem;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string IDCliente;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string password;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valor;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string informacao;
 
-        [DataMemberAttribute(Order = 5)]
+        [DataMember(Order = 5)]
         public int IDUserBackoffice;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBDValor1Response
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBDValor1Response")]
+        [MessageBodyMember(Name = "SaveCompraToBDValor1Response")]
         public SaveCompraToBDValor1ResponseBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBDValor1ResponseBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public bool SaveCompraToBDValor1Result;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string referencia;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string entidade;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valorOut;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string error;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBDValor2Request
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBDValor2")]
+        [MessageBodyMember(Name = "SaveCompraToBDValor2")]
         public SaveCompraToBDValor2RequestBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBDValor2RequestBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public string origem;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string IDCliente;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string password;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valor;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string informacao;
 
-        [DataMemberAttribute(Order = 5)]
+        [DataMember(Order = 5)]
         public string nome;
 
-        [DataMemberAttribute(Order = 6)]
+        [DataMember(Order = 6)]
         public string morada;
 
-        [DataMemberAttribute(Order = 7)]
+        [DataMember(Order = 7)]
         public string codPostal;
 
-        [DataMemberAttribute(Order = 8)]
+        [DataMember(Order = 8)]
         public string localidade;
 
-        [DataMemberAttribute(Order = 9)]
+        [DataMember(Order = 9)]
         public string NIF;
 
-        [DataMemberAttribute(Order = 10)]
+        [DataMember(Order = 10)]
         public string RefExterna;
 
-        [DataMemberAttribute(Order = 11)]
+        [DataMember(Order = 11)]
         public string telefoneContacto;
 
-        [DataMemberAttribute(Order = 12)]
+        [DataMember(Order = 12)]
         public string email;
 
-        [DataMemberAttribute(Order = 13)]
+        [DataMember(Order = 13)]
         public int IDUserBackoffice;
     }
 
-    [MessageContractAttribute(IsWrapped = false)]
+    [MessageContract(IsWrapped = false)]
     public class SaveCompraToBDValor2Response
     {
-        [MessageBodyMemberAttribute(Name = "SaveCompraToBDValor2Response")]
+        [MessageBodyMember(Name = "SaveCompraToBDValor2Response")]
         public SaveCompraToBDValor2ResponseBody Body;
     }
 
-    [DataContractAttribute()]
+    [DataContract]
     public class SaveCompraToBDValor2ResponseBody
     {
-        [DataMemberAttribute(Order = 0)]
+        [DataMember(Order = 0)]
         public bool SaveCompraToBDValor2Result;
 
-        [DataMemberAttribute(Order = 1)]
+        [DataMember(Order = 1)]
         public string referencia;
 
-        [DataMemberAttribute(Order = 2)]
+        [DataMember(Order = 2)]
         public string entidade;
 
-        [DataMemberAttribute(Order = 3)]
+        [DataMember(Order = 3)]
         public decimal valorOut;
 
-        [DataMemberAttribute(Order = 4)]
+        [DataMember(Order = 4)]
         public string error;
     }
 }
