@@ -38,7 +38,14 @@ namespace AlneDex.HiMedia.Stubs
         public void Start()
         {
             listener.Start();
-            new Thread(() => { while (true) Answer(listener.GetContext()); }) { IsBackground = true }.Start();
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    try { Answer(context); } catch (Exception) { context.Response.StatusCode = 500; context.Response.Close(); }
+                }
+            }) { IsBackground = true }.Start();
         }
 
         public void MarkPaid(string referencia)
