@@ -64,7 +64,7 @@ namespace AlneDex.HiMedia.Stubs
                 : operation == "getInfoCompra" ? State(field("referencia"), fields)
                 : Save(operation.StartsWith("SaveCompraToBDValor"), field, fields);
             var response = new XElement(Ns + operation + "Response", new XElement(Ns + operation + "Result", error == null));
-            for (int i = 0; error == null && i < fields.Count; i += 2)
+            for (int i = 0; i < fields.Count; i += 2)
                 response.Add(new XElement(Ns + (string)fields[i], fields[i + 1]));
             response.Add(new XElement(Ns + "error", error));
             byte[] body = Encoding.UTF8.GetBytes(new XElement(Soap + "Envelope", new XElement(Soap + "Body", response)).ToString());
