@@ -20,7 +20,7 @@ namespace AlneDex.HiMedia.Stubs
         readonly Random random = new Random();
         readonly string client, password;
 
-        public ReferenceService(string prefix, string client = "1000", string password = "secret")
+        public ReferenceService(string prefix, string client, string password)
         {
             listener.Prefixes.Add(prefix);
             this.client = client;

@@ -6,7 +6,7 @@ namespace AlneDex.HiMedia.Tests
 {
     public class ClientTests
     {
-        static readonly ReferenceService Service = new ReferenceService("http://127.0.0.1:8097/");
+        static readonly ReferenceService Service = new ReferenceService("http://127.0.0.1:8097/", "1000", "secret");
         static readonly string Today = DateTime.Today.ToString("dd-MM-yyyy");
         readonly clicksmsV4SoapClient client = new clicksmsV4SoapClient();
         string referencia, entidade, error, referencias, IDs;
