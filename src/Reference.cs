@@ -1,10 +1,5 @@
-using System;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 [assembly: ContractNamespace("http://hm.comprafacil.pt/SIBSClick/webservice/", ClrNamespace = "AlneDex.HiMedia.Client")]
 namespace AlneDex.HiMedia.Client
 {
